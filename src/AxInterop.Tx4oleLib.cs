@@ -242,5 +242,245 @@ namespace AxTx4oleLib {
     /// Event delegate for MouseDown
     /// </summary>
     public delegate void _DTXSBAREvents_MouseDownEventHandler(object sender, _DTXSBAREvents_MouseDownEvent e);
+    
+    public class _DTX4OLEEvents_KeyDownEvent {
+        public short keyCode;
+        public short shift;
+    }
+    
+    public class _DTX4OLEEvents_KeyPressEvent {
+        public short keyAscii;
+    }
+    
+    public class _DTX4OLEEvents_KeyUpEvent {
+        public short keyCode;
+        public short shift;
+    }
+    
+    public class _DTX4OLEEvents_MouseUpEvent {
+        public short button;
+        public short shift;
+        public int x;
+        public int y;
+    }
+    
+    public class _DTX4OLEEvents_MouseDownEvent {
+        public short button;
+        public short shift;
+        public int x;
+        public int y;
+    }
+    
+    public class _DTX4OLEEvents_MouseMoveEvent {
+        public short button;
+        public short shift;
+        public int x;
+        public int y;
+    }
+    
+    public class _DTX4OLEEvents_HeaderFooterDeactivatedEvent {
+        public int headerFooter;
+    }
+    
+    public class _DTX4OLEEvents_HeaderFooterActivatedEvent {
+        public int headerFooter;
+    }
+    
+    public class _DTX4OLEEvents_TextFrameDeactivatedEvent {
+        public short textFrameId;
+    }
+    
+    public class _DTX4OLEEvents_TextFrameActivatedEvent {
+        public short textFrameId;
+    }
+    
+    public class _DTX4OLEEvents_ObjectScrollOutEvent {
+        public short objectId;
+    }
+    
+    public class _DTX4OLEEvents_ObjectDblClickedEvent {
+        public short objectId;
+    }
+    
+    public class _DTX4OLEEvents_ObjectRightClickedEvent {
+        public short objectId;
+    }
+    
+    public class _DTX4OLEEvents_ObjectClickedEvent {
+        public short objectId;
+    }
+    
+    public class _DTX4OLEEvents_ObjectSizedEvent {
+        public short objectId;
+    }
+    
+    public class _DTX4OLEEvents_ObjectMovedEvent {
+        public short objectId;
+    }
+    
+    public class _DTX4OLEEvents_ViewWordDblClickedEvent {
+        public string word;
+    }
+    
+    public class _DTX4OLEEvents_FieldSetCursorEvent {
+        public short fieldId;
+        public short mousePointer;
+    }
+    
+    public class _DTX4OLEEvents_FieldLinkClickedEvent {
+        public short fieldId;
+        public string linkTarget;
+    }
+    
+    public class _DTX4OLEEvents_FieldDeletedEvent {
+        public short fieldId;
+    }
+    
+    public class _DTX4OLEEvents_FieldDblClickedEvent {
+        public short fieldId;
+    }
+    
+    public class _DTX4OLEEvents_FieldClickedEvent {
+        public short fieldId;
+    }
+    
+    public class _DTX4OLEEvents_FieldLeftEvent {
+        public short fieldId;
+    }
+    
+    public class _DTX4OLEEvents_FieldEnteredEvent {
+        public short fieldId;
+    }
+    
+    public class _DTX4OLEEvents_FieldCreatedEvent {
+        public short fieldId;
+    }
+    
+    public class _DTX4OLEEvents_SpellCheckTextEvent {
+        public string text;
+        public object misspelledWordPositions;
+    }
+    
+    public class _DTX4OLEEvents_ObjectSetZoomEvent {
+        public short objectId;
+        public short zoomFactor;
+    }
+    
+    public class _DTX4OLEEvents_ObjectGetZoomEvent {
+        public short objectId;
+        public short zoomFactor;
+    }
+    
+    public class _DTX4OLEEvents_ObjectGethWndEvent {
+        public short objectId;
+        public int hWnd;
+    }
+    
+    public class _DTX4OLEEvents_ObjectSetDataEvent {
+        public short objectId;
+        public object data;
+    }
+    
+    public class _DTX4OLEEvents_ObjectGetDataEvent {
+        public short objectId;
+        public object data;
+    }
+    
+    public class _DTX4OLEEvents_ObjectPrintEvent {
+        public short objectId;
+        public int hDC;
+    }
+    
+    public class _DTX4OLEEvents_ViewClickedEvent {
+        public int x;
+        public int y;
+    }
+    
+    public class _DTX4OLEEvents_XMLNotWellFormedEvent {
+        public string message;
+    }
+    
+    public class _DTX4OLEEvents_XMLInvalidEvent {
+        public string message;
+    }
+    
+    public class _DTX4OLEEvents_ObjectDeletedEvent {
+        public short objectId;
+    }
+    
+    public class _DTX4OLEEvents_ObjectCreatedEvent {
+        public short objectId;
+    }
+    
+    public class _DTX4OLEEvents_TableDeletedEvent {
+        public short tableId;
+    }
+    
+    public class _DTX4OLEEvents_TableCreatedEvent {
+        public short newTableId;
+    }
+    
+    public class _DTXBBAREvents_MouseMoveEvent {
+        public short button;
+        public short shift;
+        public int x;
+        public int y;
+    }
+    
+    public class _DTXBBAREvents_MouseUpEvent {
+        public short button;
+        public short shift;
+        public int x;
+        public int y;
+    }
+    
+    public class _DTXBBAREvents_MouseDownEvent {
+        public short button;
+        public short shift;
+        public int x;
+        public int y;
+    }
+    
+    public class _DTXRULEREvents_MouseMoveEvent {
+        public short button;
+        public short shift;
+        public int x;
+        public int y;
+    }
+    
+    public class _DTXRULEREvents_MouseUpEvent {
+        public short button;
+        public short shift;
+        public int x;
+        public int y;
+    }
+    
+    public class _DTXRULEREvents_MouseDownEvent {
+        public short button;
+        public short shift;
+        public int x;
+        public int y;
+    }
+    
+    public class _DTXSBAREvents_MouseMoveEvent {
+        public short button;
+        public short shift;
+        public int x;
+        public int y;
+    }
+    
+    public class _DTXSBAREvents_MouseUpEvent {
+        public short button;
+        public short shift;
+        public int x;
+        public int y;
+    }
+    
+    public class _DTXSBAREvents_MouseDownEvent {
+        public short button;
+        public short shift;
+        public int x;
+        public int y;
+    }
 }
 #pragma warning restore 1591
