@@ -10,12 +10,13 @@ public class EventTests
     public void KeyboardHandsOverKeysAndKeyPressReplacesOrDropsThem()
     {
         ((_DTX4OLEEvents_KeyDownEventHandler)((s, e) => got += $"{e.keyCode},{e.shift}"))(this, new _DTX4OLEEvents_KeyDownEvent { keyCode = 65, shift = 1 });
+        ((_DTX4OLEEvents_KeyUpEventHandler)((s, e) => got += $";{e.keyCode},{e.shift}"))(this, new _DTX4OLEEvents_KeyUpEvent { keyCode = 66, shift = 2 });
         _DTX4OLEEvents_KeyPressEventHandler press = (s, e) => e.keyAscii = e.keyAscii == '-' ? (short)0 : (short)char.ToUpper((char)e.keyAscii);
         var letter = new _DTX4OLEEvents_KeyPressEvent { keyAscii = (short)'a' };
         var dash = new _DTX4OLEEvents_KeyPressEvent { keyAscii = (short)'-' };
         press(this, letter);
         press(this, dash);
-        Assert.Equal("65,1", got);
+        Assert.Equal("65,1;66,2", got);
         Assert.Equal('A', (char)letter.keyAscii);
         Assert.Equal(0, dash.keyAscii);
     }
@@ -23,8 +24,10 @@ public class EventTests
     [Fact]
     public void TextControlMouseHandsOverButtonShiftAndPosition()
     {
-        ((_DTX4OLEEvents_MouseDownEventHandler)((s, e) => got += $"{e.button},{e.shift},{e.x},{e.y}"))(this, new _DTX4OLEEvents_MouseDownEvent { button = 1, shift = 2, x = 3, y = 4 });
-        Assert.Equal("1,2,3,4", got);
+        ((_DTX4OLEEvents_MouseDownEventHandler)((s, e) => got += $"{e.button},{e.shift},{e.x},{e.y};"))(this, new _DTX4OLEEvents_MouseDownEvent { button = 1, shift = 2, x = 3, y = 4 });
+        ((_DTX4OLEEvents_MouseUpEventHandler)((s, e) => got += $"{e.button},{e.shift},{e.x},{e.y};"))(this, new _DTX4OLEEvents_MouseUpEvent { button = 2, shift = 0, x = 5, y = 6 });
+        ((_DTX4OLEEvents_MouseMoveEventHandler)((s, e) => got += $"{e.button},{e.shift},{e.x},{e.y}"))(this, new _DTX4OLEEvents_MouseMoveEvent { button = 0, shift = 1, x = 7, y = 8 });
+        Assert.Equal("1,2,3,4;2,0,5,6;0,1,7,8", got);
     }
 
     [Fact]
@@ -100,8 +103,9 @@ public class EventTests
     [Fact]
     public void XmlEventsHandOverTheirMessage()
     {
+        ((_DTX4OLEEvents_XMLNotWellFormedEventHandler)((s, e) => got += e.message + ";"))(this, new _DTX4OLEEvents_XMLNotWellFormedEvent { message = "unclosed tag" });
         ((_DTX4OLEEvents_XMLInvalidEventHandler)((s, e) => got += e.message))(this, new _DTX4OLEEvents_XMLInvalidEvent { message = "no schema" });
-        Assert.Equal("no schema", got);
+        Assert.Equal("unclosed tag;no schema", got);
     }
 
     [Fact]
